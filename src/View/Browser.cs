@@ -164,6 +164,11 @@ namespace DesertBlitz.View
             webBrowser1.TabIndex = 0;
             webBrowser1.DocumentCompleted +=
                 new WebBrowserDocumentCompletedEventHandler(WebBrowser1DocumentCompleted);
+            webBrowser1.Navigating += new WebBrowserNavigatingEventHandler(WebBrowser1Navigating);
+            webBrowser1.Navigated += new WebBrowserNavigatedEventHandler(WebBrowser1Navigated);
+            webBrowser1.DocumentTitleChanged += new EventHandler(WebBrowser1DocumentTitleChanged);
+            webBrowser1.CanGoBackChanged += new EventHandler(WebBrowser1CanGoBackChanged);
+            webBrowser1.CanGoForwardChanged += new EventHandler(WebBrowser1CanGoForwardChanged);
             // 
             // textBox1
             // 
@@ -247,6 +252,7 @@ namespace DesertBlitz.View
             Controls.Add(buttonBack);
             Name = "Browser";
             Size = new Size(728, 430);
+            Load += new EventHandler(Form1Load);
             ResumeLayout(false);
             PerformLayout();
         }

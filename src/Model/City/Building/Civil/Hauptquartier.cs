@@ -192,13 +192,12 @@ namespace DesertBlitz.Model.City.Building.Civil
                 // by 1.3 per level, energy by 1.2 and time by 1.4.
                 default:
                     // Trace for level 20 (exponent 1): oil round(1236 × 1.3) = 1607, iron 3212,
-                    // next energy round(139 × 1.2) = 167, energy round(116 × 1.2) = 139, time 41
-                    // hours. Because the time factor is cast to long, it stays 1 at levels 20 and
-                    // 21 and becomes 2 at level 22, giving 82 hours, while resource costs rise
-                    // smoothly.
+                    // next energy round(139 × 1.2) = 167, energy round(116 × 1.2) = 139, time 41 h
+                    // × 1.4 = 57.4 hours. The ticks are scaled and then cast to long, so the time
+                    // rises by 1.4 each level like the resource costs: 80.36 hours at level 21.
                     SetzeWerte((int)Math.Round(2965 / 1.0 * Math.Pow(1.3, NextLevel - 20), 0), (int)Math.Round(1236 * Math.Pow(1.3, NextLevel - 20), 0),
                                (int)Math.Round(2471 * Math.Pow(1.3, NextLevel - 20), 0),
-                               new TimeSpan(new TimeSpan(1, 17, 0, 0).Ticks * (long)Math.Pow(1.4, NextLevel - 20)),
+                               new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
                                     (int)Math.Round(139 * Math.Pow(1.2, NextLevel - 20), 0),
                                     (int)Math.Round(116 * Math.Pow(1.2, NextLevel - 20), 0));
                     break;

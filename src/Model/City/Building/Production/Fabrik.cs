@@ -27,5 +27,15 @@ namespace DesertBlitz.Model.City.Building.Production
             EnergyNeeded = energyNeeded;
              ProductionAmount = productionAmount;
         }
+
+         /// <summary>
+         /// Named form used by Solarkraftwerk: stahl is the iron cost, elektrizitaet the next-level
+         /// output and silizium the current output; no energy is needed.
+         /// </summary>
+         internal void SetzeWerte(int nextLevelSiliziumAmountNeeded, TimeSpan bauzeit, int oel, int stahl,
+                                  int elektrizitaet, int silizium)
+         {
+             SetzeWerte(nextLevelSiliziumAmountNeeded, oel, stahl, bauzeit, 0, elektrizitaet, 0, silizium);
+         }
     }
 }

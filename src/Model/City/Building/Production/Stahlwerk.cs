@@ -193,12 +193,12 @@ namespace DesertBlitz.Model.City.Building.Production
                 default:
                     // Trace for level 20 (exponent 1): silicon 3212, iron 4818, next energy
                     // round(93 × 1.2) = 112, next production round(227 × 1.1) = 250, energy
-                    // round(77 × 1.2) = 92, production round(206 × 1.1) = 227, time 41 hours. The
-                    // time factor is cast to long, so 1.4 and 1.96 both become 1, and time first
-                    // doubles at level 22, where 2.744 becomes 2.
+                    // round(77 × 1.2) = 92, production round(206 × 1.1) = 227, time 41 h × 1.4 =
+                    // 57.4 hours. The ticks are scaled and then cast to long, so the time grows by
+                    // 1.4 each level: 80.36 hours at level 21 and 112.5 hours at level 22.
                     SetzeWerte((int)Math.Round(2471 / 1.0 * Math.Pow(1.3, NextLevel - 20), 0), 0,
                                (int)Math.Round(3706 * Math.Pow(1.3, NextLevel - 20), 0),
-                               new TimeSpan(new TimeSpan(1, 17, 0, 0).Ticks*(long) Math.Pow(1.4, NextLevel - 20)),
+                               new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
                                     (int)Math.Round(93 * Math.Pow(1.2, NextLevel - 20), 0), (int)Math.Round(227 * Math.Pow(1.1, NextLevel - 20), 0),
                                     (int)Math.Round(77 * Math.Pow(1.2, NextLevel - 20), 0), (int) Math.Round(206*Math.Pow(1.1, NextLevel - 20), 0));
                     break;
