@@ -17,6 +17,8 @@ namespace DesertBlitz.Tests
 {
     public class SpielserverFixture : IDisposable
     {
+        private readonly Process prozess;
+
         public SpielserverFixture()
         {
             TcpListener frei = new TcpListener(IPAddress.Loopback, 0);
@@ -29,19 +31,17 @@ namespace DesertBlitz.Tests
                 Path.Combine(ordner, "Spielserver.exe"), port, Path.Combine(ordner, "Seiten")));
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
-            this.Prozess = Process.Start(start);
-            if (this.Prozess.StandardOutput.ReadLine() == null)
+            this.prozess = Process.Start(start);
+            if (this.prozess.StandardOutput.ReadLine() == null)
                 throw new InvalidOperationException("Spielserver nicht gestartet");
             this.Server = "http://localhost:" + port + "/";
         }
-
-        public Process Prozess { get; private set; }
 
         public string Server { get; private set; }
 
         public void Dispose()
         {
-            this.Prozess.Kill();
+            this.prozess.Kill();
         }
     }
 
