@@ -9,6 +9,7 @@ using DesertBlitz.Model.City;
 using DesertBlitz.Model.City.Building.Civil;
 using DesertBlitz.Model.City.Building.Depot;
 using DesertBlitz.Model.City.Building.Production;
+using DesertBlitz.Model.City.Units.Raketensilo;
 using DesertBlitz.Model.Science;
 using DesertBlitz.Model.Science.Militaer;
 using DesertBlitz.Model.Science.Wissenschaft;
@@ -40,17 +41,19 @@ namespace DesertBlitz.Tests
             Assert.Equal(new[] { 29, 43, 5, 48, 4, 44 }, new[] { stahlwerk.NextLevelSiliziumAmountNeeded, stahlwerk.NextLevelIronAmountNeeded,
                 stahlwerk.NextLevelEnergyNeeded, stahlwerk.NextLevelProductionAmount, stahlwerk.EnergyNeeded, stahlwerk.ProductionAmount });
             stahlwerk.Level = 20;
-            Assert.Equal(new[] { 3212, 4818, 112, 250, 92, 227 }, new[] { stahlwerk.NextLevelSiliziumAmountNeeded, stahlwerk.NextLevelIronAmountNeeded,
+            Assert.Equal(new[] { 2471, 3706, 93, 227, 77, 206 }, new[] { stahlwerk.NextLevelSiliziumAmountNeeded, stahlwerk.NextLevelIronAmountNeeded,
                 stahlwerk.NextLevelEnergyNeeded, stahlwerk.NextLevelProductionAmount, stahlwerk.EnergyNeeded, stahlwerk.ProductionAmount });
 
             Stahldepot stahldepot = new Stahldepot(20);
-            Assert.Equal(new[] { 3212, 4818, 123531, 160592 }, new[] { stahldepot.NextLevelSiliziumAmountNeeded, stahldepot.NextLevelIronAmountNeeded,
+            Assert.Equal(new[] { 2471, 3706, 95024, 123532 }, new[] { stahldepot.NextLevelSiliziumAmountNeeded, stahldepot.NextLevelIronAmountNeeded,
                 stahldepot.Capacity, stahldepot.NextLevelCapacity });
-            Assert.Equal(new TimeSpan(5, 8, 48, 0), stahldepot.NextLevelTimeNeeded);
+            Assert.Equal(new TimeSpan(3, 20, 0, 0), stahldepot.NextLevelTimeNeeded);
             Assert.Equal(new[] { 500, 650 }, new[] { new Stahldepot(0).Capacity, new Stahldepot(0).NextLevelCapacity });
 
+            Assert.Equal(new Hauptquartier(19).NextLevelEnergyNeeded, new Hauptquartier(20).EnergyNeeded);
+
             Raffinerie raffinerie = new Raffinerie(20);
-            Assert.Equal(new[] { 1607, 552, 460, 461, 553 }, new[] { raffinerie.NextLevelIronAmountNeeded, raffinerie.NextLevelProductionAmount,
+            Assert.Equal(new[] { 1236, 460, 383, 384, 461 }, new[] { raffinerie.NextLevelIronAmountNeeded, raffinerie.NextLevelProductionAmount,
                 raffinerie.ProductionAmount, raffinerie.RawMaterial, raffinerie.NextLevelRawMaterial });
         }
 
@@ -108,6 +111,7 @@ namespace DesertBlitz.Tests
             List<string> namen = new List<string>();
             for (; forschung != null; forschung = forschung.ForschungDanach)
             {
+                Assert.Equal(namen.Count == 0 ? null : namen[namen.Count - 1], forschung.ForschungDavor);
                 namen.Add(forschung.Name);
             }
             return namen;
@@ -151,6 +155,12 @@ namespace DesertBlitz.Tests
             Model.Rang.Rang rang = Model.Rang.Rang.MeinRang(einheiten);
             Assert.Equal(abkuerzung, rang.Abkuerzung);
             Assert.Equal(naechsterRangBei, rang.NaechsterRangBei);
+        }
+
+        [Fact]
+        public void BodenBodenRaketeUsesTheFuelOfItsSibling()
+        {
+            Assert.Equal(new BodenLuftRakete().TreibstoffProFeld, new BodenBodenRakete().TreibstoffProFeld);
         }
 
         [Fact]

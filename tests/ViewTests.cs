@@ -85,6 +85,7 @@ namespace DesertBlitz.Tests
                 Assert.False(browser.Controls.Find("buttonForward", true)[0].Enabled);
                 Assert.False(browser.Controls.Find("buttonStop", true)[0].Enabled);
                 Assert.True(browser.Controls.Find("buttonHome", true)[0].Enabled);
+                ((Button)browser.Controls.Find("buttonHome", true)[0]).PerformClick();
             }
         }
 

@@ -60,14 +60,15 @@ namespace DesertBlitz.View
         private void ButtonBackClick(object sender, EventArgs e)
         {
             webBrowser1.GoBack();
-            // Shows the browser's current Url in the address box; Forward and Home do the same.
-            textBox1.Text = webBrowser1.Url.ToString();
+            // Shows the browser's current Url in the address box, empty while no page has loaded;
+            // Forward and Home do the same.
+            textBox1.Text = Convert.ToString(webBrowser1.Url);
         }
 
         private void ButtonForwardClick(object sender, EventArgs e)
         {
             webBrowser1.GoForward();
-            textBox1.Text = webBrowser1.Url.ToString();
+            textBox1.Text = Convert.ToString(webBrowser1.Url);
         }
 
         private void ButtonStopClick(object sender, EventArgs e)
@@ -78,7 +79,7 @@ namespace DesertBlitz.View
         private void ButtonHomeClick(object sender, EventArgs e)
         {
             webBrowser1.GoHome();
-            textBox1.Text = webBrowser1.Url.ToString();
+            textBox1.Text = Convert.ToString(webBrowser1.Url);
         }
 
         private void ButtonRefreshClick(object sender, EventArgs e)

@@ -59,7 +59,7 @@ namespace DesertBlitz.Model.City.Building
             set
             {
                 // The field is written before SetzeDaten runs because the overrides' formula
-                // branches read NextLevel, which is derived from this field.
+                // branches read Level, which returns this field.
                 level = value;
                 SetzeDaten(value);
             }

@@ -14,7 +14,7 @@ namespace DesertBlitz.Model.Science.Militaer
             this.Level = level;
             name = "Stealthsysteme";
             technischerName = "bomber";
-            forschungDavor = "Traegheitsnavigations";
+            forschungDavor = "Trägheitsnavigations";
             forschungDanach = new AllgFeuerkraft( 0);
         }
 

@@ -133,11 +133,11 @@ namespace DesertBlitz.Model.City.Building.Civil
                     break;
                 default:
                     // Past the table, the first three values grow by 1.3, time by 1.4 and the last
-                    // two by 1.2 per level beyond 20, all keyed on NextLevel. At NextLevel 20 the
-                    // last value is 116, equal to case 19's fifth value. At NextLevel 22 the first
+                    // two by 1.2 per level beyond 20, all keyed on Level. At level 20 the
+                    // last value is 116, equal to case 19's fifth value. At level 22 the first
                     // value becomes 1236·1.69 = 2088.84, rounded to 2089.
-                    this.SetzeWerte((int)Math.Round(1236 * Math.Pow(1.3, (NextLevel - 20)), 0), (int)Math.Round(495 * Math.Pow(1.3, (NextLevel - 20)), 0), (int)Math.Round(1730 * Math.Pow(1.3, (NextLevel - 20)), 0),
-                                    new TimeSpan((long)(new TimeSpan(01, 17, 00, 00).Ticks * Math.Pow(1.4, (NextLevel - 20)))), (int)Math.Round(139 * Math.Pow(1.2, (NextLevel - 20)), 0), (int)Math.Round(116 * Math.Pow(1.2, (NextLevel - 20)), 0)
+                    this.SetzeWerte((int)Math.Round(1236 * Math.Pow(1.3, (Level - 20)), 0), (int)Math.Round(495 * Math.Pow(1.3, (Level - 20)), 0), (int)Math.Round(1730 * Math.Pow(1.3, (Level - 20)), 0),
+                                    new TimeSpan((long)(new TimeSpan(01, 17, 00, 00).Ticks * Math.Pow(1.4, (Level - 20)))), (int)Math.Round(139 * Math.Pow(1.2, (Level - 20)), 0), (int)Math.Round(116 * Math.Pow(1.2, (Level - 20)), 0)
                                     );
                     break;
             }

@@ -2,8 +2,8 @@
  * Supplies the per-level costs, build times and storage caps of a depot building that never costs
  * oil. The constructor stores the level and the two names. SetzeDaten passes SetzeWerte an unnamed
  * first value, the build time, the four resource costs, and maxOel and maxSilizium. Levels 0 to 19
- * are a fixed table. Any other value is computed from NextLevel with exponential growth, so
- * NextLevel must hold the wanted level when the default branch runs.
+ * are a fixed table. Any other value is computed from Level with exponential growth, so
+ * Level must hold the wanted level when the default branch runs.
  */
 using System;
 
@@ -107,13 +107,13 @@ namespace DesertBlitz.Model.City.Building.Depot {
                     break;
 
                 default:
-                    // Each figure is its base times a factor raised to NextLevel − 20, so at
-                    // NextLevel 20 the bases apply unchanged. The maxOel base 19004 equals the
-                    // level-19 maxSilizium, which keeps the chain of caps going. For NextLevel 21:
+                    // Each figure is its base times a factor raised to Level − 20, so at
+                    // level 20 the bases apply unchanged. The maxOel base 19004 equals the
+                    // level-19 maxSilizium, which keeps the chain of caps going. For level 21:
                     // 2471 × 1.3 → 3212, build time 92 h × 1.4 = 128.8 h (5 days 8 h 48 min),
                     // steel 4818, electricity 93 × 1.2 = 111.6 → 112, silicon 92, maxOel 24705 and
                     // maxSilizium 32118.
-                    SetzeWerte((int)Math.Round(2471 * Math.Pow(1.3, (NextLevel - 20)), 0), bauzeit: new TimeSpan((long)(new TimeSpan(3, 20, 0, 0).Ticks * Math.Pow(1.4, (NextLevel - 20)))), oel: 0, stahl: (int)Math.Round(3706 * Math.Pow(1.3, (NextLevel - 20)), 0), elektrizitaet: (int)Math.Round(93 * Math.Pow(1.2, (NextLevel - 20)), 0), silizium: (int)Math.Round(77 * Math.Pow(1.2, (NextLevel - 20)), 0), maxOel: (int)Math.Round(19004 * Math.Pow(1.3, (NextLevel - 20)), 0), maxSilizium: (int)Math.Round(24706 * Math.Pow(1.3, (NextLevel - 20)), 0));
+                    SetzeWerte((int)Math.Round(2471 * Math.Pow(1.3, (Level - 20)), 0), bauzeit: new TimeSpan((long)(new TimeSpan(3, 20, 0, 0).Ticks * Math.Pow(1.4, (Level - 20)))), oel: 0, stahl: (int)Math.Round(3706 * Math.Pow(1.3, (Level - 20)), 0), elektrizitaet: (int)Math.Round(93 * Math.Pow(1.2, (Level - 20)), 0), silizium: (int)Math.Round(77 * Math.Pow(1.2, (Level - 20)), 0), maxOel: (int)Math.Round(19004 * Math.Pow(1.3, (Level - 20)), 0), maxSilizium: (int)Math.Round(24706 * Math.Pow(1.3, (Level - 20)), 0));
                     break;
             }
         }

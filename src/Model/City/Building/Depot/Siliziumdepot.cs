@@ -189,19 +189,19 @@ namespace DesertBlitz.Model.City.Building.Depot
 
                     #endregion
 
-                // Beyond the table, each value is a base scaled by a power of NextLevel - 20. The
+                // Beyond the table, each value is a base scaled by a power of Level - 20. The
                 // bases 2471 and 3706 are about 1.3 times the level-19 silicon and iron. Costs and
                 // capacity grow by 1.3 per level and energy by 1.2.
                 default:
-                    // Trace for level 20 (exponent 1): silicon round(2471 × 1.3) = 3212, iron
+                    // Trace for level 21 (exponent 1): silicon round(2471 × 1.3) = 3212, iron
                     // 4818, next energy round(47 × 1.2) = 56, energy round(39 × 1.2) = 47,
                     // capacity round(38009 × 1.3) = 49412, next capacity 64236, time 92 h × 1.4 =
                     // 128.8 hours. The ticks are scaled and then cast to long, so the time grows by
-                    // 1.4 each level: 180.32 hours at level 21 and 252.45 hours at level 22.
-                    SetzeWerte((int) Math.Round(2471/1.0*Math.Pow(1.3, NextLevel - 20), 0), 0,
-                               (int) Math.Round(3706*Math.Pow(1.3, NextLevel - 20), 0),
-                               new TimeSpan((long)(new TimeSpan(3, 20, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
-                               (int) Math.Round(47*Math.Pow(1.2, NextLevel - 20), 0), (int) Math.Round(39*Math.Pow(1.2, NextLevel - 20), 0), (int) Math.Round(38009*Math.Pow(1.3, NextLevel - 20), 0), (int) Math.Round(49412*Math.Pow(1.3, NextLevel - 20), 0));
+                    // 1.4 each level: 180.32 hours at level 22 and 252.45 hours at level 23.
+                    SetzeWerte((int) Math.Round(2471/1.0*Math.Pow(1.3, Level - 20), 0), 0,
+                               (int) Math.Round(3706*Math.Pow(1.3, Level - 20), 0),
+                               new TimeSpan((long)(new TimeSpan(3, 20, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
+                               (int) Math.Round(47*Math.Pow(1.2, Level - 20), 0), (int) Math.Round(39*Math.Pow(1.2, Level - 20), 0), (int) Math.Round(38009*Math.Pow(1.3, Level - 20), 0), (int) Math.Round(49412*Math.Pow(1.3, Level - 20), 0));
                     break;
             }
         }

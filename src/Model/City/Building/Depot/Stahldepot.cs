@@ -23,8 +23,8 @@ namespace DesertBlitz.Model.City.Building.Depot
         #region Methoden
         internal override void SetzeDaten(Int32 value)
         {
-            // The table row is chosen by value, but the default branch computes from NextLevel
-            // instead, so for values outside 0 to 19 the result depends only on NextLevel.
+            // The table row is chosen by value, but the default branch computes from Level
+            // instead, so for values outside 0 to 19 the result depends only on Level.
             switch (value)
             {
                 case 0:
@@ -89,15 +89,15 @@ namespace DesertBlitz.Model.City.Building.Depot
                     this.SetzeWerte(1901, 0, 2851, new TimeSpan(2, 18, 0, 0), 77, 64, 73096, 95024);
                     break;
                 default:
-                    // With n = NextLevel − 20, the amounts and large integers grow by 1.3^n, the
-                    // build time by 1.4^n and the small integers by 1.2^n. At NextLevel 20 this
+                    // With n = Level − 20, the amounts and large integers grow by 1.3^n, the
+                    // build time by 1.4^n and the small integers by 1.2^n. At level 20 this
                     // gives 2471, 0, 3706, 3 days 20 hours, 93, 77, 95024 and 123532, which
-                    // continues row 19. At NextLevel 21 it gives 3212, 0, 4818, 5 days 8 hours 48
+                    // continues row 19. At level 21 it gives 3212, 0, 4818, 5 days 8 hours 48
                     // minutes, 112, 92, 123531 and 160592. Math.Round uses banker's rounding, and
                     // the time is scaled in ticks and truncated to a whole tick.
-                    this.SetzeWerte((int)Math.Round(2471 * Math.Pow(1.3, (this.NextLevel - 20)), 0), 0, (int)Math.Round(3706 * Math.Pow(1.3, (this.NextLevel - 20)), 0),
-                        new TimeSpan((long)(new TimeSpan(3, 20, 0, 0).Ticks * Math.Pow(1.4, (this.NextLevel - 20)))),
-                        (int)Math.Round(93 * Math.Pow(1.2, (this.NextLevel - 20)), 0), (int)Math.Round(77 * Math.Pow(1.2, (this.NextLevel - 20)), 0), (int)Math.Round(95024 * Math.Pow(1.3, (this.NextLevel - 20)), 0), (int)Math.Round(123532 * Math.Pow(1.3, (this.NextLevel - 20)), 0));
+                    this.SetzeWerte((int)Math.Round(2471 * Math.Pow(1.3, (this.Level - 20)), 0), 0, (int)Math.Round(3706 * Math.Pow(1.3, (this.Level - 20)), 0),
+                        new TimeSpan((long)(new TimeSpan(3, 20, 0, 0).Ticks * Math.Pow(1.4, (this.Level - 20)))),
+                        (int)Math.Round(93 * Math.Pow(1.2, (this.Level - 20)), 0), (int)Math.Round(77 * Math.Pow(1.2, (this.Level - 20)), 0), (int)Math.Round(95024 * Math.Pow(1.3, (this.Level - 20)), 0), (int)Math.Round(123532 * Math.Pow(1.3, (this.Level - 20)), 0));
                     break;
             }
         }

@@ -89,11 +89,11 @@ namespace DesertBlitz.Model.City.Building.Depot
                 default:
                     // Costs and capacity grow by 1.3, energy by 1.2 and the time of 92 hours by 1.4
                     // per level past 20; 28531 is the level-19 next-level capacity.
-                    SetzeWerte((int)Math.Round(2471 * Math.Pow(1.3, NextLevel - 20), 0), 0,
-                               (int)Math.Round(3706 * Math.Pow(1.3, NextLevel - 20), 0),
-                               new TimeSpan((long)(new TimeSpan(3, 20, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
-                               (int)Math.Round(47 * Math.Pow(1.2, NextLevel - 20), 0), (int)Math.Round(39 * Math.Pow(1.2, NextLevel - 20), 0),
-                               (int)Math.Round(28531 * Math.Pow(1.3, NextLevel - 20), 0), (int)Math.Round(37090 * Math.Pow(1.3, NextLevel - 20), 0));
+                    SetzeWerte((int)Math.Round(2471 * Math.Pow(1.3, Level - 20), 0), 0,
+                               (int)Math.Round(3706 * Math.Pow(1.3, Level - 20), 0),
+                               new TimeSpan((long)(new TimeSpan(3, 20, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
+                               (int)Math.Round(47 * Math.Pow(1.2, Level - 20), 0), (int)Math.Round(39 * Math.Pow(1.2, Level - 20), 0),
+                               (int)Math.Round(28531 * Math.Pow(1.3, Level - 20), 0), (int)Math.Round(37090 * Math.Pow(1.3, Level - 20), 0));
                     break;
             }
         }

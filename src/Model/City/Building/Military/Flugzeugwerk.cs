@@ -63,19 +63,19 @@ namespace DesertBlitz.Model.City.Building.Military
                 case 19:
                     SetzeWerte(1711, 951, 2661, new TimeSpan(1, 5, 0, 0), 116, 96); break;
                 default:
-                    // Handles every value outside 0 to 19. At NextLevel 20 every factor is 1, so
+                    // Handles every value outside 0 to 19. At level 20 every factor is 1, so
                     // the values are 2224, 1236, 3459, 1 day 17 h, 139 and 116, and 116 continues
                     // row 19's fifth value. Each further level multiplies the first three by 1.3,
                     // the time by 1.4 and the last two by 1.2. For example 139 × 1.2 = 166.8
                     // rounds to 167 at level 21. The integers use Math.Round with halves to even.
                     // The time is cast from ticks, so fractions are dropped.
                     SetzeWerte(
-                        (int)Math.Round(2224 * Math.Pow(1.3, NextLevel - 20), 0),
-                        (int)Math.Round(1236 * Math.Pow(1.3, NextLevel - 20), 0),
-                        (int)Math.Round(3459 * Math.Pow(1.3, NextLevel - 20), 0),
-                        new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
-                        (int)Math.Round(139 * Math.Pow(1.2, NextLevel - 20), 0),
-                        (int)Math.Round(116 * Math.Pow(1.2, NextLevel - 20), 0)
+                        (int)Math.Round(2224 * Math.Pow(1.3, Level - 20), 0),
+                        (int)Math.Round(1236 * Math.Pow(1.3, Level - 20), 0),
+                        (int)Math.Round(3459 * Math.Pow(1.3, Level - 20), 0),
+                        new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
+                        (int)Math.Round(139 * Math.Pow(1.2, Level - 20), 0),
+                        (int)Math.Round(116 * Math.Pow(1.2, Level - 20), 0)
                         );
                     break;
             }

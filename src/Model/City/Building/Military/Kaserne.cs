@@ -62,14 +62,14 @@ namespace DesertBlitz.Model.City.Building.Military
                     SetzeWerte(1711, 951, 2661, new TimeSpan(1, 5, 0, 0), 116, 96); break;
                 default:
                     // The first three values grow by 1.3, the time by 1.4 and the last two by 1.2
-                    // for each step of NextLevel past 20.
+                    // for each step of Level past 20.
                     SetzeWerte(
-                        (int)Math.Round(2224 * Math.Pow(1.3, NextLevel - 20), 0), 
-                        (int)Math.Round(1236 * Math.Pow(1.3, NextLevel - 20), 0),
-                        (int)Math.Round(3459 * Math.Pow(1.3, NextLevel - 20), 0),
-                        new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
-                        (int)Math.Round(139 * Math.Pow(1.2, NextLevel - 20), 0),
-                        (int)Math.Round(116 * Math.Pow(1.2, NextLevel - 20), 0)
+                        (int)Math.Round(2224 * Math.Pow(1.3, Level - 20), 0), 
+                        (int)Math.Round(1236 * Math.Pow(1.3, Level - 20), 0),
+                        (int)Math.Round(3459 * Math.Pow(1.3, Level - 20), 0),
+                        new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
+                        (int)Math.Round(139 * Math.Pow(1.2, Level - 20), 0),
+                        (int)Math.Round(116 * Math.Pow(1.2, Level - 20), 0)
                         ); 
                     break;
             }

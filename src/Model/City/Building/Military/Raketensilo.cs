@@ -65,18 +65,18 @@ namespace DesertBlitz.Model.City.Building.Military
                     SetzeWerte(32309, 13304, 47513, new TimeSpan(5, 12, 0, 0), 959, 799); break;
                 default:
                     // Reached for any value not listed, including negatives. Exponents run from
-                    // NextLevel - 20, so at 20 the base values apply unchanged. At NextLevel 21
+                    // Level - 20, so at 20 the base values apply unchanged. At level 21
                     // the first cost becomes 54601 and the third 80297 (×1.3), the time 185 h ×
                     // 1.4 = 10 days 19 h, and the last two become 1381 and 1151 (×1.2). Here 1151
                     // equals level 20's fifth value. Integers are rounded, halves to even. The
                     // tick count is truncated.
                     SetzeWerte(
-                        (int)Math.Round(42001 * Math.Pow(1.3, NextLevel - 20), 0),
-                        (int)Math.Round(17295 * Math.Pow(1.3, NextLevel - 20), 0),
-                        (int)Math.Round(61767 * Math.Pow(1.3, NextLevel - 20), 0),
-                        new TimeSpan((long)(new TimeSpan(7, 17, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
-                        (int)Math.Round(1151 * Math.Pow(1.2, NextLevel - 20), 0),
-                        (int)Math.Round(959 * Math.Pow(1.2, NextLevel - 20), 0)
+                        (int)Math.Round(42001 * Math.Pow(1.3, Level - 20), 0),
+                        (int)Math.Round(17295 * Math.Pow(1.3, Level - 20), 0),
+                        (int)Math.Round(61767 * Math.Pow(1.3, Level - 20), 0),
+                        new TimeSpan((long)(new TimeSpan(7, 17, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
+                        (int)Math.Round(1151 * Math.Pow(1.2, Level - 20), 0),
+                        (int)Math.Round(959 * Math.Pow(1.2, Level - 20), 0)
                         );
                     break;
             }

@@ -66,17 +66,17 @@ namespace DesertBlitz.Model.City.Building.Military
                 default:
                     // Every value outside 0 to 19 lands here, negatives included. The first three
                     // values grow by 1.3, the time by 1.4 and the last two by 1.2 for each step of
-                    // NextLevel past 20. At NextLevel 21 this gives 2891, 1607, 4497, 2 days 9 h
+                    // Level past 20. At level 21 this gives 2891, 1607, 4497, 2 days 9 h
                     // 24 min, 167 and 139, and 139 matches the previous level's fifth value. The
                     // integers are rounded to nearest, with halves to even. The time is truncated
                     // to whole ticks.
                     SetzeWerte(
-                        (int)Math.Round(2224 * Math.Pow(1.3, NextLevel - 20), 0), 
-                        (int)Math.Round(1236 * Math.Pow(1.3, NextLevel - 20), 0),
-                        (int)Math.Round(3459 * Math.Pow(1.3, NextLevel - 20), 0),
-                        new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
-                        (int)Math.Round(139 * Math.Pow(1.2, NextLevel - 20), 0),
-                        (int)Math.Round(116 * Math.Pow(1.2, NextLevel - 20), 0)
+                        (int)Math.Round(2224 * Math.Pow(1.3, Level - 20), 0), 
+                        (int)Math.Round(1236 * Math.Pow(1.3, Level - 20), 0),
+                        (int)Math.Round(3459 * Math.Pow(1.3, Level - 20), 0),
+                        new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
+                        (int)Math.Round(139 * Math.Pow(1.2, Level - 20), 0),
+                        (int)Math.Round(116 * Math.Pow(1.2, Level - 20), 0)
                         ); 
                     break;
             }

@@ -86,10 +86,10 @@ namespace DesertBlitz.Model.City.Building.Production
                 default:
                     // Costs grow by 1.3, time by 1.4, and energy, output and raw material by 1.2
                     // per level past 20.
-                    this.SetzeWerte((int)Math.Round(495 * Math.Pow(1.3, (NextLevel - 20)), 0), (int)Math.Round(248 * Math.Pow(1.3, (NextLevel - 20)), 0), (int)Math.Round(1236 * Math.Pow(1.3, (NextLevel - 20)), 0),
-                                    new TimeSpan((long)(new TimeSpan(01, 17, 00, 00).Ticks * Math.Pow(1.4, (NextLevel - 20)))), (int)Math.Round(139 * Math.Pow(1.2, (NextLevel - 20)), 0), (int)Math.Round(920 * Math.Pow(1.2, (NextLevel - 20)), 0),
-                                    (int)Math.Round(116 * Math.Pow(1.2, (NextLevel - 20)), 0), (int)Math.Round(766 * Math.Pow(1.2, (NextLevel - 20)), 0),
-                                    (int)Math.Round(384 * Math.Pow(1.2, (NextLevel - 20)), 0), (int)Math.Round(461 * Math.Pow(1.2, (NextLevel - 20)), 0));
+                    this.SetzeWerte((int)Math.Round(495 * Math.Pow(1.3, (Level - 20)), 0), (int)Math.Round(248 * Math.Pow(1.3, (Level - 20)), 0), (int)Math.Round(1236 * Math.Pow(1.3, (Level - 20)), 0),
+                                    new TimeSpan((long)(new TimeSpan(01, 17, 00, 00).Ticks * Math.Pow(1.4, (Level - 20)))), (int)Math.Round(139 * Math.Pow(1.2, (Level - 20)), 0), (int)Math.Round(920 * Math.Pow(1.2, (Level - 20)), 0),
+                                    (int)Math.Round(116 * Math.Pow(1.2, (Level - 20)), 0), (int)Math.Round(766 * Math.Pow(1.2, (Level - 20)), 0),
+                                    (int)Math.Round(384 * Math.Pow(1.2, (Level - 20)), 0), (int)Math.Round(461 * Math.Pow(1.2, (Level - 20)), 0));
                     break;
             }
         }

@@ -92,17 +92,17 @@ namespace DesertBlitz.Model.City.Building.Production
                     this.SetzeWerte(381, 191, 951, new TimeSpan(01, 05, 00, 00), 116, 383, 96, 319, 320, 384);
                     break;
                 // Outside the table, costs grow by 1.3, time by 1.4, and energy, output and raw
-                // material by 1.2 per level past 20. These formulas are driven by NextLevel rather
-                // than the switch value. For example, NextLevel 21 gives iron 1236·1.3 = 1606.8,
+                // material by 1.2 per level past 20. These formulas are driven by Level rather
+                // than the switch value. For example, level 21 gives iron 1236·1.3 = 1606.8,
                 // rounded to 1607, and time 41 h·1.4 = 57.4 h, about two days nine hours
                 // twenty-four minutes.
                 default:
-                    // At NextLevel 20 every factor is 1, so the current energy 116 and output 383
+                    // At level 20 every factor is 1, so the current energy 116 and output 383
                     // equal case 19's next-level figures.
-                    this.SetzeWerte((int)Math.Round(495 * Math.Pow(1.3, (NextLevel - 20)), 0), (int)Math.Round(248 * Math.Pow(1.3, (NextLevel - 20)), 0), (int)Math.Round(1236 * Math.Pow(1.3, (NextLevel - 20)), 0),
-                                    new TimeSpan((long)(new TimeSpan(01, 17, 00, 00).Ticks * Math.Pow(1.4, (NextLevel - 20)))), (int)Math.Round(139 * Math.Pow(1.2, (NextLevel - 20)), 0), (int)Math.Round(460 * Math.Pow(1.2, (NextLevel - 20)), 0),
-                                    (int)Math.Round(116 * Math.Pow(1.2, (NextLevel - 20)), 0), (int)Math.Round(383 * Math.Pow(1.2, (NextLevel - 20)), 0),
-                                    (int)Math.Round(384 * Math.Pow(1.2, (NextLevel - 20)), 0), (int)Math.Round(461 * Math.Pow(1.2, (NextLevel - 20)), 0));
+                    this.SetzeWerte((int)Math.Round(495 * Math.Pow(1.3, (Level - 20)), 0), (int)Math.Round(248 * Math.Pow(1.3, (Level - 20)), 0), (int)Math.Round(1236 * Math.Pow(1.3, (Level - 20)), 0),
+                                    new TimeSpan((long)(new TimeSpan(01, 17, 00, 00).Ticks * Math.Pow(1.4, (Level - 20)))), (int)Math.Round(139 * Math.Pow(1.2, (Level - 20)), 0), (int)Math.Round(460 * Math.Pow(1.2, (Level - 20)), 0),
+                                    (int)Math.Round(116 * Math.Pow(1.2, (Level - 20)), 0), (int)Math.Round(383 * Math.Pow(1.2, (Level - 20)), 0),
+                                    (int)Math.Round(384 * Math.Pow(1.2, (Level - 20)), 0), (int)Math.Round(461 * Math.Pow(1.2, (Level - 20)), 0));
                     break;
             }
 

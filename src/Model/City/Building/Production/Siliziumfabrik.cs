@@ -89,11 +89,11 @@ namespace DesertBlitz.Model.City.Building.Production
                 default:
                     // Costs grow by 1.3, energy by 1.2, production by 1.1 and the time of 41 hours
                     // by 1.4 per level past 20; 165 is the level-19 next-level production.
-                    SetzeWerte((int)Math.Round(2471 * Math.Pow(1.3, NextLevel - 20), 0), 0,
-                               (int)Math.Round(3706 * Math.Pow(1.3, NextLevel - 20), 0),
-                               new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
-                               (int)Math.Round(93 * Math.Pow(1.2, NextLevel - 20), 0), (int)Math.Round(182 * Math.Pow(1.1, NextLevel - 20), 0),
-                               (int)Math.Round(77 * Math.Pow(1.2, NextLevel - 20), 0), (int)Math.Round(165 * Math.Pow(1.1, NextLevel - 20), 0));
+                    SetzeWerte((int)Math.Round(2471 * Math.Pow(1.3, Level - 20), 0), 0,
+                               (int)Math.Round(3706 * Math.Pow(1.3, Level - 20), 0),
+                               new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
+                               (int)Math.Round(93 * Math.Pow(1.2, Level - 20), 0), (int)Math.Round(182 * Math.Pow(1.1, Level - 20), 0),
+                               (int)Math.Round(77 * Math.Pow(1.2, Level - 20), 0), (int)Math.Round(165 * Math.Pow(1.1, Level - 20), 0));
                     break;
             }
         }

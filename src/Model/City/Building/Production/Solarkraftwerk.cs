@@ -3,8 +3,8 @@
  * constructor stores the level plus a display name and a technical name. SetzeDaten chooses one
  * row of figures and passes it to SetzeWerte: an unnamed first value, the build time, and the oil,
  * steel, electricity and silicon costs. Levels 0 to 19 come from a fixed table. Any other value
- * falls through to growth formulas that read NextLevel instead of value, so the result for those
- * levels depends on what NextLevel holds when the method is called.
+ * falls through to growth formulas that read Level instead of value, so the result for those
+ * levels depends on what Level holds when the method is called.
  */
 using System;
 
@@ -87,13 +87,13 @@ namespace DesertBlitz.Model.City.Building.Production {
                     break;
                 default:
                     // Past the table, each figure is a level-20 base times a growth factor raised
-                    // to NextLevel − 20: 1.3 for the first value and steel, 1.4 for build time,
-                    // and 1.2 for electricity and silicon. NextLevel 20 gives the bases exactly.
-                    // For NextLevel 21 the results are 1236 × 1.3 = 1606.8 → 1607, a build time of
+                    // to Level − 20: 1.3 for the first value and steel, 1.4 for build time,
+                    // and 1.2 for electricity and silicon. Level 20 gives the bases exactly.
+                    // For level 21 the results are 1236 × 1.3 = 1606.8 → 1607, a build time of
                     // 41 h × 1.4 = 57.4 h (2 days 9 h 24 min), steel 2249, electricity 938 and
                     // silicon 781. Math.Round without a mode rounds halves to even, and the cast
                     // to long drops fractional ticks.
-                    SetzeWerte((int)Math.Round(1236 * Math.Pow(1.3, (NextLevel - 20)), 0), bauzeit: new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, (NextLevel - 20)))), oel: 0, stahl: (int)Math.Round(1730 * Math.Pow(1.3, (NextLevel - 20)), 0), elektrizitaet: (int)Math.Round(782 * Math.Pow(1.2, (NextLevel - 20)), 0), silizium: (int)Math.Round(651 * Math.Pow(1.2, (NextLevel - 20)), 0));
+                    SetzeWerte((int)Math.Round(1236 * Math.Pow(1.3, (Level - 20)), 0), bauzeit: new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, (Level - 20)))), oel: 0, stahl: (int)Math.Round(1730 * Math.Pow(1.3, (Level - 20)), 0), elektrizitaet: (int)Math.Round(782 * Math.Pow(1.2, (Level - 20)), 0), silizium: (int)Math.Round(651 * Math.Pow(1.2, (Level - 20)), 0));
                     break;
             }
         }

@@ -191,16 +191,16 @@ namespace DesertBlitz.Model.City.Building.Production
                 // 1.2 and production by only 1.1. The time base of 41 hours grows by 1.4, and the
                 // energy and production bases 77 and 206 are the level-19 next-level values.
                 default:
-                    // Trace for level 20 (exponent 1): silicon 3212, iron 4818, next energy
+                    // Trace for level 21 (exponent 1): silicon 3212, iron 4818, next energy
                     // round(93 × 1.2) = 112, next production round(227 × 1.1) = 250, energy
                     // round(77 × 1.2) = 92, production round(206 × 1.1) = 227, time 41 h × 1.4 =
                     // 57.4 hours. The ticks are scaled and then cast to long, so the time grows by
-                    // 1.4 each level: 80.36 hours at level 21 and 112.5 hours at level 22.
-                    SetzeWerte((int)Math.Round(2471 / 1.0 * Math.Pow(1.3, NextLevel - 20), 0), 0,
-                               (int)Math.Round(3706 * Math.Pow(1.3, NextLevel - 20), 0),
-                               new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, NextLevel - 20))),
-                                    (int)Math.Round(93 * Math.Pow(1.2, NextLevel - 20), 0), (int)Math.Round(227 * Math.Pow(1.1, NextLevel - 20), 0),
-                                    (int)Math.Round(77 * Math.Pow(1.2, NextLevel - 20), 0), (int) Math.Round(206*Math.Pow(1.1, NextLevel - 20), 0));
+                    // 1.4 each level: 80.36 hours at level 22 and 112.5 hours at level 23.
+                    SetzeWerte((int)Math.Round(2471 / 1.0 * Math.Pow(1.3, Level - 20), 0), 0,
+                               (int)Math.Round(3706 * Math.Pow(1.3, Level - 20), 0),
+                               new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
+                                    (int)Math.Round(93 * Math.Pow(1.2, Level - 20), 0), (int)Math.Round(227 * Math.Pow(1.1, Level - 20), 0),
+                                    (int)Math.Round(77 * Math.Pow(1.2, Level - 20), 0), (int) Math.Round(206*Math.Pow(1.1, Level - 20), 0));
                     break;
             }
         }

@@ -18,11 +18,11 @@ namespace DesertBlitz.Model.City.Units.Raketensilo
         public override int Gesundheit { get { return 0; } }
         public override int Lagerkapazitaet { get { return 0; } }
         /// <summary>
-        /// A move takes no time per field but uses 10 fuel per field, so a five-field trip uses 50
+        /// A move takes no time per field but uses 0.1 fuel per field, so a five-field trip uses 0.5
         /// fuel.
         /// </summary>
         public override TimeSpan ZeitProFeld { get { return new System.TimeSpan(00, 00, 00, 00); } }
-        public override double TreibstoffProFeld { get { return 10; } }
+        public override double TreibstoffProFeld { get { return 0.1; } }
         
     }
 }
