@@ -50,7 +50,7 @@ namespace DesertBlitz.View
         /// Back, Forward and Stop begin disabled, since a new control has no history and no page
         /// loading.
         /// </summary>
-        private void Form1Load(object sender, EventArgs e)
+        private void BrowserLoad(object sender, EventArgs e)
         {
             buttonBack.Enabled = false;
             buttonForward.Enabled = false;
@@ -253,7 +253,7 @@ namespace DesertBlitz.View
             Controls.Add(buttonBack);
             Name = "Browser";
             Size = new Size(728, 430);
-            Load += new EventHandler(Form1Load);
+            Load += new EventHandler(BrowserLoad);
             ResumeLayout(false);
             PerformLayout();
         }
