@@ -195,7 +195,7 @@ namespace DesertBlitz.Model.City.Building.Civil
                     // next energy round(139 × 1.2) = 167, energy round(116 × 1.2) = 139, time 41 h
                     // × 1.4 = 57.4 hours. The ticks are scaled and then cast to long, so the time
                     // rises by 1.4 each level like the resource costs: 80.36 hours at level 22.
-                    SetzeWerte((int)Math.Round(2965 / 1.0 * Math.Pow(1.3, Level - 20), 0), (int)Math.Round(1236 * Math.Pow(1.3, Level - 20), 0),
+                    SetzeWerte((int)Math.Round(2965 * Math.Pow(1.3, Level - 20), 0), (int)Math.Round(1236 * Math.Pow(1.3, Level - 20), 0),
                                (int)Math.Round(2471 * Math.Pow(1.3, Level - 20), 0),
                                new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
                                     (int)Math.Round(139 * Math.Pow(1.2, Level - 20), 0),

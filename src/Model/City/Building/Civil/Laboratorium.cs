@@ -422,7 +422,7 @@ namespace DesertBlitz.Model.City.Building.Civil
             this.ForschungAbgeschlossenIn = new TimeSpan();
             // The default DateTime is the earliest representable value, and a zero duration added
             // to it stays there, so any current time lies after it.
-            this.ForschungErmitteltUm = new System.DateTime(); ;
+            this.ForschungErmitteltUm = new DateTime();
         }
 
 

@@ -198,7 +198,7 @@ namespace DesertBlitz.Model.City.Building.Depot
                     // capacity round(38009 × 1.3) = 49412, next capacity 64236, time 92 h × 1.4 =
                     // 128.8 hours. The ticks are scaled and then cast to long, so the time grows by
                     // 1.4 each level: 180.32 hours at level 22 and 252.45 hours at level 23.
-                    SetzeWerte((int) Math.Round(2471/1.0*Math.Pow(1.3, Level - 20), 0), 0,
+                    SetzeWerte((int) Math.Round(2471*Math.Pow(1.3, Level - 20), 0), 0,
                                (int) Math.Round(3706*Math.Pow(1.3, Level - 20), 0),
                                new TimeSpan((long)(new TimeSpan(3, 20, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
                                (int) Math.Round(47*Math.Pow(1.2, Level - 20), 0), (int) Math.Round(39*Math.Pow(1.2, Level - 20), 0), (int) Math.Round(38009*Math.Pow(1.3, Level - 20), 0), (int) Math.Round(49412*Math.Pow(1.3, Level - 20), 0));

@@ -196,7 +196,7 @@ namespace DesertBlitz.Model.City.Building.Production
                     // round(77 × 1.2) = 92, production round(206 × 1.1) = 227, time 41 h × 1.4 =
                     // 57.4 hours. The ticks are scaled and then cast to long, so the time grows by
                     // 1.4 each level: 80.36 hours at level 22 and 112.5 hours at level 23.
-                    SetzeWerte((int)Math.Round(2471 / 1.0 * Math.Pow(1.3, Level - 20), 0), 0,
+                    SetzeWerte((int)Math.Round(2471 * Math.Pow(1.3, Level - 20), 0), 0,
                                (int)Math.Round(3706 * Math.Pow(1.3, Level - 20), 0),
                                new TimeSpan((long)(new TimeSpan(1, 17, 0, 0).Ticks * Math.Pow(1.4, Level - 20))),
                                     (int)Math.Round(93 * Math.Pow(1.2, Level - 20), 0), (int)Math.Round(227 * Math.Pow(1.1, Level - 20), 0),
