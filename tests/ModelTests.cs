@@ -20,7 +20,7 @@ namespace DesertBlitz.Tests
     public class ModelTests
     {
         [Fact]
-        public void NamedOverloadsFillOldepotAndSolarkraftwerk()
+        public void NamedArgumentsFillOldepotAndSolarkraftwerk()
         {
             Oldepot oldepot = new Oldepot(2);
             Assert.Equal(new object[] { 22, 0, 33, new TimeSpan(0, 13, 3), 4, 3, 169, 219 },

@@ -47,15 +47,5 @@ namespace DesertBlitz.Model.City.Building.Depot
             Capacity = capacity;
             NextLevelCapacity = nextLevelCapacity;
         }
-
-        /// <summary>
-        /// Named form used by Oldepot: stahl is the iron cost, elektrizitaet the next-level energy,
-        /// silizium the current energy, and maxOel and maxSilizium the two capacities.
-        /// </summary>
-        internal void SetzeWerte(int nextLevelSiliziumAmountNeeded, TimeSpan bauzeit, int oel, int stahl,
-                                 int elektrizitaet, int silizium, int maxOel, int maxSilizium)
-        {
-            SetzeWerte(nextLevelSiliziumAmountNeeded, oel, stahl, bauzeit, elektrizitaet, silizium, maxOel, maxSilizium);
-        }
     }
 }

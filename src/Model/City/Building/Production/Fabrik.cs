@@ -29,13 +29,13 @@ namespace DesertBlitz.Model.City.Building.Production
         }
 
          /// <summary>
-         /// Named form used by Solarkraftwerk: stahl is the iron cost, elektrizitaet the next-level
-         /// output and silizium the current output; no energy is needed.
+         /// Form for a building that needs no energy, used by Solarkraftwerk with named arguments.
          /// </summary>
-         internal void SetzeWerte(int nextLevelSiliziumAmountNeeded, TimeSpan bauzeit, int oel, int stahl,
-                                  int elektrizitaet, int silizium)
+         internal void SetzeWerte(int nextLevelSiliziumAmountNeeded, TimeSpan nextLevelTimeNeeded, int nextLevelOilAmountNeeded,
+                                  int nextLevelIronAmountNeeded, int nextLevelProductionAmount, int productionAmount)
          {
-             SetzeWerte(nextLevelSiliziumAmountNeeded, oel, stahl, bauzeit, 0, elektrizitaet, 0, silizium);
+             SetzeWerte(nextLevelSiliziumAmountNeeded, nextLevelOilAmountNeeded, nextLevelIronAmountNeeded, nextLevelTimeNeeded,
+                        0, nextLevelProductionAmount, 0, productionAmount);
          }
     }
 }
